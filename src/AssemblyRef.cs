@@ -1,5 +1,10 @@
 using System.Reflection;
 
+[assembly: AssemblyTitle(AssemblyRef.AssemblyName + AssemblyRef.ProductTitleSuffix)]
+[assembly: AssemblyDescription(AssemblyRef.AssemblyDescriptionBase)]
+[assembly: AssemblyConfiguration(AssemblyRef.Configuration)]
+[assembly: AssemblyProduct(AssemblyRef.AssemblyProduct)]
+
 internal class AssemblyRef
 {
 	/// <summary>

@@ -3,7 +3,7 @@ namespace Infragistics.Windows.DataPresenter.ExcelExporter
     /// <summary>
     /// Indicates how child record collections should be placed.
     /// </summary>
-    public enum ChildRecordCollectionSpacing : int
+    public enum ChildRecordCollectionSpacing
     {
         /// <summary>
         /// No spacing between the related record's cells and the child record collection is placed.
@@ -19,7 +19,7 @@ namespace Infragistics.Windows.DataPresenter.ExcelExporter
     /// <summary>
     /// Indicates the action to take when the export would exceed the xls file size limitation.
     /// </summary>
-    public enum FileLimitBehaviour : int
+    public enum FileLimitBehaviour
     {
         /// <summary>
         /// Implicitly 0, so this is the enum's default: an unset option means throwing.
